@@ -1,0 +1,4 @@
+namespace Telmevia.Teltevex.Dso.Core.Decode
+{
+    public interface IProtocolPrsnt { }
+}

@@ -1,0 +1,4 @@
+namespace Telmevia.Teltevex.Dso.ComModel
+{
+    public enum SerialProtocolType { }
+}
