@@ -21,7 +21,7 @@ namespace Telmevia.Teltevex.Dso.Protocol
         /// </summary>
         protected Rectangle GetRowRectangle(int row = 0)
         {
-            if (GetRowRectangleDelegate is null) return new Rectangle(0, 0, 0, 0);
+            if (GetRowRectangleDelegate is null) return Rectangle.Empty;
             return GetRowRectangleDelegate.Invoke(row);
         }
     }
